@@ -1,0 +1,11 @@
+using Dordenor.Common;
+
+namespace Dordenor.IpRestriction.Contract.Messages
+{
+    /// <summary>
+    /// Carries only the shared ServiceResponse status.
+    /// </summary>
+    public class SetUserIpRangesResponse : ServiceResponse
+    {
+    }
+}
