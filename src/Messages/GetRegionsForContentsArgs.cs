@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dordenor.Video.Contracts;
 
 namespace Dordenor.IpRestriction.Contract.Messages
 {
